@@ -1,0 +1,10 @@
+using BusinessLogicLayer.Interfaces;
+using POCO;
+
+namespace ApplicationLayer.InformeMR
+{
+    public interface IInformeMRAPP
+    {
+        string GetInformeFacturaPorNumero(string numero);
+    }
+}

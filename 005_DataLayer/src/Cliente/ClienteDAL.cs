@@ -1,0 +1,8 @@
+using POCO;
+
+namespace DataLayer.Cliente
+{
+    public class ClienteDAL : CDAL<POCO.Cliente>, IClienteDAL
+    {
+    }
+}

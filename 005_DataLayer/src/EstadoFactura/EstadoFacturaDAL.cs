@@ -1,0 +1,9 @@
+using POCO;
+
+namespace DataLayer.EstadoFactura
+{
+    public class EstadoFacturaDAL : CDAL<POCO.EstadoFactura>, IEstadoFacturaDAL
+    {
+        
+    }
+}

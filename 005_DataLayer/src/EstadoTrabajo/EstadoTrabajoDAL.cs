@@ -1,0 +1,8 @@
+using POCO;
+
+namespace DataLayer.EstadoTrabajo
+{
+    public class EstadoTrabajoDAL : CDAL<POCO.EstadoTrabajo>, IEstadoTrabajoDAL
+    {
+    }
+}

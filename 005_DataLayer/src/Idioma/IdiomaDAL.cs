@@ -1,0 +1,8 @@
+using POCO;
+
+namespace DataLayer.Idioma
+{
+    public class IdiomaDAL : CDAL<POCO.Idioma>, IIdiomaDAL
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using POCO;
+
+namespace DataLayer.PlantillaFactura
+{
+    public class PlantillaFacturaDAL : CDAL<POCO.PlantillaFactura>, IPlantillaFacturaDAL
+    {
+        
+    }
+}

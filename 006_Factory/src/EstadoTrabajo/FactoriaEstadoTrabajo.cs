@@ -1,0 +1,9 @@
+using ApplicationLayer.EstadoTrabajo;
+using POCO;
+
+namespace Factory.EstadoTrabajo
+{
+    public class FactoriaEstadoTrabajo : FactoriaModulo<POCO.EstadoTrabajo, IEstadoTrabajoAPP>
+    {
+    }
+}

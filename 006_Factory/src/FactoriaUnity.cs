@@ -1,0 +1,44 @@
+using System;
+
+using Microsoft.Practices.Unity;
+using Microsoft.Practices.Unity.Configuration;
+
+namespace Factory
+{
+    #region Factoría contenedor
+    /// <summary>
+    /// Clase estática que representa la factoria unity para el contenedor
+    /// </summary>
+    public static class FactoriaUnity
+    {
+        #region Miembros Estáticos
+        /// <summary>
+        /// Objeto perezoso que representa el contenedor unity
+        /// </summary>
+        private static IUnityContainer _contenedor;
+        /// <summary>
+        /// Propiedad estática pública para acceder al contenedor
+        /// </summary>
+        public static IUnityContainer Contenedor
+        {
+            get
+            {
+                if (_contenedor == null)
+                {
+                    _contenedor = new UnityContainer();
+                    try
+                    {
+                        _contenedor.LoadConfiguration();
+                    }
+                    catch (Exception ex)
+                    {
+                        throw ex;
+                    }
+                }
+                return _contenedor;
+            }
+        }
+        #endregion
+    }
+    #endregion
+}

@@ -1,0 +1,7 @@
+namespace Log
+{
+    public interface ILog
+    {
+        void RegistrarOperacion(OperacionLog op);
+    }
+}

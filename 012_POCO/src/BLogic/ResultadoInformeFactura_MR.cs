@@ -1,0 +1,29 @@
+using System.ComponentModel.DataAnnotations;
+using System.Data.Objects.DataClasses;
+using System.Data.Objects;
+using System.Runtime.Serialization.Formatters;
+using System.Xml.Serialization;
+using POCO.BLogic;
+
+namespace POCO.BLogic
+{
+    public partial class ResultadoInformeFactura_MR: CPOCO
+    {
+        #region Primitive Properties
+    
+        public string ResultadoGeneracion
+        {
+            get;
+            set;
+        }
+
+        public byte[] Fichero
+        {
+            get;
+            set;
+        }
+
+        #endregion
+
+    }
+}

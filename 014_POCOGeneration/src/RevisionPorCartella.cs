@@ -1,0 +1,6 @@
+namespace POCO_Generation
+{
+    public class RevisionPorCartella : PorCartella
+    {
+    }
+}
