@@ -4,7 +4,7 @@ using System.Linq.Expressions;
 using System.Transactions;
 using POCO;
 using System.Linq;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace DataLayer
 {

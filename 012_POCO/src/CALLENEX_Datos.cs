@@ -7,7 +7,7 @@
 namespace POCO
 {
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.ServiceModel.DomainServices.Server;
 
     /// <summary>

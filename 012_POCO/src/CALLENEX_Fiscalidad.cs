@@ -1,6 +1,6 @@
 using System.ComponentModel.DataAnnotations;
-using System.Data.Objects.DataClasses;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
 using System.Runtime.Serialization.Formatters;
 using System.Xml.Serialization;
 using POCO.BLogic;

@@ -10,7 +10,7 @@ namespace POCO {
   using System;
   using System.Collections.Generic;
   using System.Collections.Specialized;
-  using System.Data.Objects.DataClasses;
+  using System.Data.Entity.Core.Objects.DataClasses;
   using System.Linq;
   using System.ServiceModel.DomainServices.Server;
   using System.ComponentModel.DataAnnotations;

@@ -1,0 +1,8 @@
+using POCO;
+
+namespace DataLayer.Cliente
+{
+    public interface IClienteDAL : IDAL<POCO.Cliente>
+    {
+    }
+}

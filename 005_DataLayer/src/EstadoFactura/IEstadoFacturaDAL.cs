@@ -1,0 +1,8 @@
+using POCO;
+
+namespace DataLayer.EstadoFactura
+{
+    public interface IEstadoFacturaDAL : IDAL<POCO.EstadoFactura>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using POCO;
+
+namespace DataLayer.EstadoTrabajo
+{
+    public interface IEstadoTrabajoDAL : IDAL<POCO.EstadoTrabajo>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using POCO;
+
+namespace DataLayer.Idioma
+{
+    public interface IIdiomaDAL : IDAL<POCO.Idioma>
+    {
+    }
+}

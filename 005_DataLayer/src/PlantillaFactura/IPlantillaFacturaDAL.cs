@@ -1,0 +1,8 @@
+using POCO;
+
+namespace DataLayer.PlantillaFactura
+{
+    public interface IPlantillaFacturaDAL : IDAL<POCO.PlantillaFactura>
+    {
+    }
+}

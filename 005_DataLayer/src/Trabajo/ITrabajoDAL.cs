@@ -1,0 +1,8 @@
+using POCO;
+
+namespace DataLayer.Trabajo
+{
+    public interface ITrabajoDAL : IDAL<POCO.Trabajo>
+    {
+    }
+}
