@@ -1,0 +1,6 @@
+namespace BusinessLogicLayer.Cliente
+{
+    public interface IClienteBLL : IBLL<POCO.Cliente>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BusinessLogicLayer.EstadoFactura
+{
+    public interface IEstadoFacturaBLL : IBLL<POCO.EstadoFactura>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BusinessLogicLayer.EstadoTrabajo
+{
+    public interface IEstadoTrabajoBLL : IBLL<POCO.EstadoTrabajo>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BusinessLogicLayer.Idioma
+{
+    public interface IIdiomaBLL : IBLL<POCO.Idioma>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BusinessLogicLayer.PlantillaFactura
+{
+    public interface IPlantillaFacturaBLL : IBLL<POCO.PlantillaFactura>
+    {
+    }
+}

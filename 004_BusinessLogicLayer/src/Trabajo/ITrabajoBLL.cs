@@ -1,0 +1,6 @@
+namespace BusinessLogicLayer.Trabajo
+{
+    public interface ITrabajoBLL : IBLL<POCO.Trabajo>
+    {
+    }
+}
