@@ -25,7 +25,7 @@ namespace ApplicationLayer.Cliente
             return this.ibll.GetQuery();
         }
 
-        public IQueryable<PlantillaFactura> GetAll_PlantillaFactura()
+        public IQueryable<POCO.PlantillaFactura> GetAll_PlantillaFactura()
         {
             return this.pfbll.GetQuery();
         }

@@ -12,7 +12,7 @@ namespace ApplicationLayer.Cliente
         /// Recupera un IQueryable con todas las plantillas de facturas del sistema
         /// </summary>
         /// <returns>Una lista de plantillas de facturas</returns>
-        IQueryable<PlantillaFactura> GetQuery_PlantillaFactura();
+        IQueryable<POCO.PlantillaFactura> GetQuery_PlantillaFactura();
 
         /// <summary>
         /// Recupera un IQueryable con todos los idiomas del sistema

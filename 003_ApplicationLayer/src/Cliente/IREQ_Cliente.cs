@@ -18,7 +18,7 @@ namespace ApplicationLayer.Cliente
         /// Recupera un IQueryable con todas las plantillas de facturas del sistema
         /// </summary>
         /// <returns>Una lista de plantillas de facturas</returns>
-        IQueryable<PlantillaFactura> GetAll_PlantillaFactura();
+        IQueryable<POCO.PlantillaFactura> GetAll_PlantillaFactura();
 
     }
 }

@@ -39,7 +39,7 @@ namespace ApplicationLayer.Factura
             return this.clibll.GetQuery();
         }
 
-        public IQueryable<EstadoFactura> GetAll_EstadoFactura()
+        public IQueryable<POCO.EstadoFactura> GetAll_EstadoFactura()
         {
             return this.efbll.GetQuery();
         }
@@ -49,7 +49,7 @@ namespace ApplicationLayer.Factura
             return this.tbll.GetQuery();
         }
 
-        public IQueryable<EstadoTrabajo> GetAll_EstadoTrabajo()
+        public IQueryable<POCO.EstadoTrabajo> GetAll_EstadoTrabajo()
         {
             return this.etbll.GetQuery();
         }

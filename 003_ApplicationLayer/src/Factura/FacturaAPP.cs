@@ -57,7 +57,7 @@ namespace ApplicationLayer.Factura
         /// Recupera un IQueryable con todos los estados de facturas del sistema
         /// </summary>
         /// <returns>Una lista de estados de facturas</returns>
-        public IQueryable<EstadoFactura> GetAll_EstadoFactura()
+        public IQueryable<POCO.EstadoFactura> GetAll_EstadoFactura()
         {
             return this.req.GetAll_EstadoFactura();
         }
@@ -96,7 +96,7 @@ namespace ApplicationLayer.Factura
         /// Recupera un IQueryable con todos los estados de trabajos del sistema
         /// </summary>
         /// <returns>Una lista de estados de trabajos</returns>
-        public IQueryable<EstadoTrabajo> GetAll_EstadoTrabajo()
+        public IQueryable<POCO.EstadoTrabajo> GetAll_EstadoTrabajo()
         {
             return this.req.GetAll_EstadoTrabajo();
         }
@@ -159,8 +159,8 @@ namespace ApplicationLayer.Factura
             IQueryable<POCO.Factura> temp;
             DateTime fecha_vencida;
 
-            EstadoFactura EstadoEmitido = this.req.GetAll_EstadoFactura().Where(p => p.Codigo == "EM").First();
-            EstadoFactura EstadoEnviado = this.req.GetAll_EstadoFactura().Where(p => p.Codigo == "EV").First();
+            POCO.EstadoFactura EstadoEmitido = this.req.GetAll_EstadoFactura().Where(p => p.Codigo == "EM").First();
+            POCO.EstadoFactura EstadoEnviado = this.req.GetAll_EstadoFactura().Where(p => p.Codigo == "EV").First();
             
             temp = this._model.GetQuery().Where(f => f.EstadoFactura_Id == EstadoEmitido.Id || f.EstadoFactura_Id == EstadoEnviado.Id);
 

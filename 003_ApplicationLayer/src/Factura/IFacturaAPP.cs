@@ -27,7 +27,7 @@ namespace ApplicationLayer.Factura
         /// Recupera un IQueryable con todos los estados de facturas del sistema
         /// </summary>
         /// <returns>Una lista de estados de facturas</returns>
-        IQueryable<EstadoFactura> GetAll_EstadoFactura();
+        IQueryable<POCO.EstadoFactura> GetAll_EstadoFactura();
 
         #endregion Estados facturas
 
@@ -57,7 +57,7 @@ namespace ApplicationLayer.Factura
         /// Recupera un IQueryable con todos los estados de trabajos del sistema
         /// </summary>
         /// <returns>Una lista de estados de trabajos</returns>
-        IQueryable<EstadoTrabajo> GetAll_EstadoTrabajo();
+        IQueryable<POCO.EstadoTrabajo> GetAll_EstadoTrabajo();
 
         #endregion Estados de trabajos
 

@@ -26,7 +26,7 @@ namespace ApplicationLayer.Factura
         /// Recupera un IQueryable con todos los estados de facturas del sistema
         /// </summary>
         /// <returns>Una lista de estados de facturas</returns>
-        IQueryable<EstadoFactura> GetAll_EstadoFactura();
+        IQueryable<POCO.EstadoFactura> GetAll_EstadoFactura();
 
         /// <summary>
         /// Recupera un IQueryable con todos los trabajos del sistema
@@ -38,7 +38,7 @@ namespace ApplicationLayer.Factura
         /// Recupera un IQueryable con todos los estados de trabajos del sistema
         /// </summary>
         /// <returns>Una lista de estados de trabajos</returns>
-        IQueryable<EstadoTrabajo> GetAll_EstadoTrabajo();
+        IQueryable<POCO.EstadoTrabajo> GetAll_EstadoTrabajo();
 
         /// <summary>
         /// Recupera el objeto de configuración fiscal de la empresa

@@ -12,7 +12,7 @@ namespace ApplicationLayer.Idioma
         /// Recupera un IQueryable con todas las plantillas de facturas del sistema
         /// </summary>
         /// <returns>Una lista de plantillas de facturas</returns>
-        IQueryable<PlantillaFactura> GetAll_PlantillaFactura();
+        IQueryable<POCO.PlantillaFactura> GetAll_PlantillaFactura();
 
         /// <summary>
         /// Recupera un IQueryable con todos los clientes del sistema

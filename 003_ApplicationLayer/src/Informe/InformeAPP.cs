@@ -46,7 +46,7 @@ namespace ApplicationLayer.Informe
             try
             {
                 int id_pagada=efbll.GetQuery().Where(e=>e.Codigo=="PA").First().Id;
-                IQueryable<Factura> facturas= 
+                IQueryable<POCO.Factura> facturas= 
                     fabll.GetQuery().Where( f=>f.EstadoFactura.Id==id_pagada)
                                     .Where( f=>f.FechaEmision >= fechaInicio 
                                         && f.FechaEmision <= fechaFin);
@@ -60,7 +60,7 @@ namespace ApplicationLayer.Informe
                 decimal iva_porc;
                 decimal irpf_porc;
 
-                foreach (Factura f in facturas)
+                foreach (POCO.Factura f in facturas)
                 {
                     iva_porc= (f.IVA_porcAplicado/100);
                     irpf_porc= (f.IRPF_porcAplicado/100);

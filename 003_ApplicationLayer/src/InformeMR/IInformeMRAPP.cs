@@ -1,4 +1,3 @@
-using BusinessLogicLayer.Interfaces;
 using POCO;
 
 namespace ApplicationLayer.InformeMR

@@ -40,7 +40,7 @@ namespace ApplicationLayer.InformeMR
                 ConfigurationManager.AppSettings["RutaFacturasGeneradas"].ToString() +
                 "factura_" + numero + ".xls";
 
-            Factura f = fabll.Single((fa) => fa.Numero == numero);
+            POCO.Factura f = fabll.Single((fa) => fa.Numero == numero);
 
             if (f == null)
             {

@@ -1,0 +1,6 @@
+namespace ApplicationLayer.CALLENEX_Fiscalidad
+{
+    public interface IMPT_FiscalidadAPP : IAPP<POCO.CALLENEX_Fiscalidad>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ApplicationLayer.EstadoFactura
+{
+    public interface IEstadoFacturaAPP : IAPP<POCO.EstadoFactura>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ApplicationLayer.EstadoTrabajo
+{
+    public interface IEstadoTrabajoAPP : IAPP<POCO.EstadoTrabajo>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ApplicationLayer.PlantillaFactura
+{
+    public interface IPlantillaFacturaAPP : IAPP<POCO.PlantillaFactura>
+    {
+    }
+}
