@@ -60,7 +60,8 @@ namespace ApplicationLayer.Informe
                 decimal iva_porc;
                 decimal irpf_porc;
 
-                foreach (POCO.Factura f in facturas)
+                // Se leen antes las facturas: el conector de MySQL no admite un segundo lector abierto en la conexión (carga perezosa).
+                foreach (POCO.Factura f in facturas.ToList())
                 {
                     iva_porc= (f.IVA_porcAplicado/100);
                     irpf_porc= (f.IRPF_porcAplicado/100);
