@@ -27,11 +27,8 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
             public Entry(string name, DetailsStub<TDetails, Data> stub)
             {
-                Name = name;
                 this.stub = stub;
             }
-
-            public string Name { get; private set; }
 
             /// <summary>The value in <paramref name="details"/>, made by <paramref name="create"/> when there is none yet.</summary>
             internal TValue Get(TDetails details, Func<TValue> create = null)
