@@ -10,7 +10,9 @@
  * Or Insert, Update or Delete, optionally with the entity type (Insert:FacturaLinea): the entity's
  * fields as Campo=Valor go into a one-entry change set that the service's Submit runs. For Update and
  * Delete the entity is first read by Id through the service's default query and the change set carries
- * a copy of it with the given fields set, as the client sends the whole changed entity. An error prints its message and exits 1.
+ * a copy of it with the given fields set, as the client sends the whole changed entity.
+ * NuevaFactura Lineas=N does the client host's part for a new invoice (NuevaFactura.cs).
+ * An error prints its message and exits 1.
  */
 using System;
 using System.Collections;
@@ -29,9 +31,14 @@ namespace Servidor
         {
             try
             {
-                if (args.Length < 2)
+                if (args.Length == 0 || (args.Length < 2 && args[0] != "NuevaFactura"))
                 {
-                    throw new ArgumentException("Uso: Servidor <Servicio> <Operacion> [Campo=Valor ...]");
+                    throw new ArgumentException("Uso: Servidor <Servicio> <Operacion> [Campo=Valor ...] | Servidor NuevaFactura Lineas=N");
+                }
+                if (args[0] == "NuevaFactura")
+                {
+                    NuevaFactura.Ejecutar(LeerCampos(args.Skip(1)));
+                    return 0;
                 }
                 Dictionary<string, string> campos = LeerCampos(args.Skip(2));
                 DomainService servicio = CrearServicio(args[0]);
