@@ -255,6 +255,22 @@ namespace Tests
         }
     }
 
+    public class FactoriasTests
+    {
+        [Fact]
+        public void Cada_factoria_resuelve_su_APP_desde_la_configuracion()
+        {
+            var factorias = typeof(FactoriaUnity).Assembly.GetTypes().Where(t => !t.IsAbstract && t.BaseType != null
+                && t.BaseType.IsGenericType && t.BaseType.GetGenericTypeDefinition() == typeof(FactoriaModulo<,>)).ToList();
+
+            Assert.Equal(9, factorias.Count);
+            Assert.All(factorias, f => Assert.NotNull(f.GetProperty("App").GetValue(Activator.CreateInstance(f))));
+            Assert.NotNull(FactoriaInforme.InformeAPP);
+            Assert.NotNull(Factory.InformeMR.FactoriaInformeMR.InformeMRAPP);
+            Assert.NotNull(Factory.CopiasDeSeguridad.FactoriaCopiasDeSeguridad.CopiasDeSeguridadAPP);
+        }
+    }
+
     public class RegistroDeErroresTests
     {
         private class LogDePrueba : ILog
