@@ -50,7 +50,7 @@ namespace Servidor
                 }
                 else
                 {
-                    foreach (object entidad in Consultar(servicio, args[1], campos))
+                    foreach (object entidad in Consultar(servicio, args[1], campos).Cast<object>().Where(e => e != null))
                     {
                         Console.WriteLine(Formatear(entidad));
                     }
