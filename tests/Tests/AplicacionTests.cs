@@ -273,7 +273,7 @@ namespace Tests
 
     public class RegistroDeErroresTests
     {
-        private class LogDePrueba : ILog
+        internal class LogDePrueba : ILog
         {
             public readonly List<OperacionLog> Operaciones = new List<OperacionLog>();
 

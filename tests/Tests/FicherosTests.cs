@@ -28,16 +28,6 @@ namespace Tests
             Directory.CreateDirectory(carpetaCopias);
         }
 
-        private class LogDePrueba : ILog
-        {
-            public readonly List<OperacionLog> Operaciones = new List<OperacionLog>();
-
-            public void RegistrarOperacion(OperacionLog op)
-            {
-                if (op != null) Operaciones.Add(op);
-            }
-        }
-
         /// <summary>An invoice with two jobs for a client whose language's template is the one shipped.</summary>
         internal static Factura FacturaConDosTrabajos(PlantillaFactura plantillaCliente)
         {
@@ -103,7 +93,7 @@ namespace Tests
         public void Una_plantilla_que_no_se_lee_da_el_error_y_llega_al_log()
         {
             var factura = FacturaConDosTrabajos(Datos.NuevaPlantilla());
-            var log = new LogDePrueba();
+            var log = new RegistroDeErroresTests.LogDePrueba();
             var app = FactoriaUnity.Contenedor.Resolve<IInformeMRAPP>(new DependencyOverride<ILog>(log));
 
             string mensaje = app.GetInformeFacturaPorNumero(factura.Numero);
