@@ -51,12 +51,21 @@ namespace Tests
         }
 
         [Fact]
+        public void Numero_auto_sigue_al_mayor_valor_aunque_haya_numeros_sin_ceros_y_de_seis_nueves()
+        {
+            Nueva("9");
+            Nueva("000010");
+            Assert.Equal("000011", Nueva("auto").Numero);
+            Nueva("999999");
+        }
+
+        [Fact]
         public void Numero_no_numerico_o_de_mas_de_seis_cifras_se_rechaza()
         {
             Assert.Equal("Debe indicar un valor numérico para el número de factura",
                 Assert.Throws<Exception>(() => Nueva("A-1")).Message);
             Assert.Equal("El número de factura debe contener 6 dígitos como máximo.",
-                Assert.Throws<Exception>(() => Nueva("999999")).Message);
+                Assert.Throws<Exception>(() => Nueva("1000000")).Message);
         }
 
         [Fact]

@@ -39,7 +39,7 @@ namespace BusinessLogicLayer.Factura
                 throw new Exception("Debe indicar un valor numérico para el número de factura");
             }
 
-            if (numero >= 999999)
+            if (numero > 999999)
             {
                 throw new Exception("El número de factura debe contener 6 dígitos como máximo.");
             }
@@ -50,7 +50,8 @@ namespace BusinessLogicLayer.Factura
             string max;
 
             if (repo.GetQuery().Count() != 0)
-                max = repo.GetQuery().Max(p => p.Numero);
+                max = repo.GetQuery().Select(p => p.Numero).AsEnumerable()
+                          .Max(n => { int v; return int.TryParse(n, out v) ? v : 0; }).ToString();
             else
                 max = "0";
 
