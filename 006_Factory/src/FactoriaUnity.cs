@@ -25,15 +25,16 @@ namespace Factory
             {
                 if (_contenedor == null)
                 {
-                    _contenedor = new UnityContainer();
+                    IUnityContainer contenedor = new UnityContainer();
                     try
                     {
-                        _contenedor.LoadConfiguration();
+                        contenedor.LoadConfiguration();
                     }
                     catch (Exception ex)
                     {
                         throw ex;
                     }
+                    _contenedor = contenedor;
                 }
                 return _contenedor;
             }
