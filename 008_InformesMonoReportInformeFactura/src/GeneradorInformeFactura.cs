@@ -61,7 +61,7 @@ namespace InformesMonoReport.InformeFactura
 				resumenFacturaRow["FechaDesde"] = factura.FechaDesde;
 				resumenFacturaRow["FechaHasta"] = factura.FechaHasta;
 				resumenFacturaRow["FechaEmision"] = factura.FechaEmision;
-				resumenFacturaRow["FechaPago"] = factura.FechaPago; // puede ser null
+				resumenFacturaRow["FechaPago"] = (object)factura.FechaPago ?? DBNull.Value; // puede ser null
 				resumenFacturaRow["DiasEstimadosPeriodoPago"] = factura.DiasEstimadosPeriodoPago;
 				resumenFacturaRow["NotasParaCliente"] = factura.NotasParaCliente;
 				resumenFacturaRow["Cliente_Nombre"] = factura.Cliente_Nombre;
