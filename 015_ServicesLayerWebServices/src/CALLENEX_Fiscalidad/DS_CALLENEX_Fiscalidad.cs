@@ -55,6 +55,13 @@ namespace ServicesLayer.Web.Services.CALLENEX_Fiscalidad
             Cache.Add(clave, listado);
         }
 
+        public override void Delete(POCO.CALLENEX_Fiscalidad value)
+        {
+            base.Delete(value);
+
+            Cache.Remove(clave);
+        }
+
         public override void Update(POCO.CALLENEX_Fiscalidad value)
         {
             base.Update(value);
