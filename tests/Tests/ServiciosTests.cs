@@ -5,6 +5,7 @@ using System.ServiceModel.DomainServices.Server;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
 using POCO;
 using ServicesLayer.Web.Services.CALLENEX_Datos;
+using ServicesLayer.Web.Services.CALLENEX_Fiscalidad;
 using ServicesLayer.Web.Services.Cliente;
 using ServicesLayer.Web.Services.CopiasDeSeguridad;
 using ServicesLayer.Web.Services.Factura;
@@ -89,6 +90,20 @@ namespace Tests
 
             Assert.Equal("Cambiada", new DS_CALLENEX_Datos().GetAll().Single().Nombre);
             CacheFactory.GetCacheManager().Remove("DS_CALLENEX_Datos*GetAll()");
+        }
+
+        [Fact]
+        public void Delete_en_DS_CALLENEX_Datos_y_DS_CALLENEX_Fiscalidad_no_deja_el_registro_en_la_cache()
+        {
+            var datos = new DS_CALLENEX_Datos();
+            Enviar(datos, DomainOperation.Insert, RegistrosUnicosTests.Empresa("Borrada"));
+            Enviar(datos, DomainOperation.Delete, Datos.Desconectado(datos.GetAll().Single()));
+            var fiscalidad = new DS_CALLENEX_Fiscalidad();
+            Enviar(fiscalidad, DomainOperation.Insert, new CALLENEX_Fiscalidad { IVA_porcActual = 21m });
+            Enviar(fiscalidad, DomainOperation.Delete, Datos.Desconectado(fiscalidad.GetAll().Single()));
+
+            Assert.Empty(new DS_CALLENEX_Datos().GetAll());
+            Assert.Empty(new DS_CALLENEX_Fiscalidad().GetAll());
         }
 
         [Fact]

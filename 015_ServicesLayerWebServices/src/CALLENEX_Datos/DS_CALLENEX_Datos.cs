@@ -56,6 +56,13 @@ namespace ServicesLayer.Web.Services.CALLENEX_Datos
             Cache.Add(clave, listado);
         }
 
+        public override void Delete(POCO.CALLENEX_Datos value)
+        {
+            base.Delete(value);
+
+            Cache.Remove(clave);
+        }
+
         public override void Update(POCO.CALLENEX_Datos value)
         {
             base.Update(value);
