@@ -1,5 +1,5 @@
 -- CALLENEX tables for MariaDB, loaded by db/start.sh into the database it names.
--- Matches 012_POCO/Model/CALLENEX.ssdl. Re-runnable: drops the tables first.
+-- Matches POCO/Model/CALLENEX.ssdl. Re-runnable: drops the tables first.
 
 DROP TABLE IF EXISTS FacturaLinea;
 DROP TABLE IF EXISTS Factura;

@@ -1,5 +1,5 @@
 // Stand-in for the LightSwitch client framework (a host program that is not served): only the members that
-// 002_LightSwitchApplication calls. The details of entities, data services and the data workspace: each value
+// LightSwitchApplication calls. The details of entities, data services and the data workspace: each value
 // lives in a Data field of the owner's generated DetailsClass, reached through the generated stub.
 namespace Microsoft.LightSwitch.Details.Framework.Base
 {
@@ -199,7 +199,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         internal DataService DataService;
 
-        /// <summary>dynamic: 002 converts it to its own DataWorkspace with a cast and also without one.</summary>
+        /// <summary>dynamic: LightSwitchApplication converts it to its own DataWorkspace with a cast and also without one.</summary>
         public dynamic DataWorkspace { get; internal set; }
 
         internal EntitySet<T> GetEntitySet<T>()

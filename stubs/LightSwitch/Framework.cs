@@ -1,5 +1,5 @@
 // Stand-in for the LightSwitch client framework (a host program that is not served): only the members that
-// 002_LightSwitchApplication calls. Entity sets and collections kept in memory; the objects that carry details.
+// LightSwitchApplication calls. Entity sets and collections kept in memory; the objects that carry details.
 namespace Microsoft.LightSwitch.Framework
 {
     using System;

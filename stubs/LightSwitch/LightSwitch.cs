@@ -1,5 +1,5 @@
 // Stand-in for the LightSwitch client framework (a host program that is not served): only the members that
-// 002_LightSwitchApplication calls. Namespace Microsoft.LightSwitch and the namespaces 002 only names in usings.
+// LightSwitchApplication calls. Namespace Microsoft.LightSwitch and the namespaces LightSwitchApplication only names in usings.
 namespace Microsoft.LightSwitch
 {
     using System;
@@ -78,7 +78,7 @@ namespace Microsoft.LightSwitch.Security
     }
 }
 
-// Namespaces that 002 only names in usings: a namespace exists only through a type in it.
+// Namespaces that LightSwitchApplication only names in usings: a namespace exists only through a type in it.
 namespace Microsoft.LightSwitch.Framework.Client { internal static class NamespaceMarker { } }
 namespace Microsoft.LightSwitch.Model { internal static class NamespaceMarker { } }
 namespace Microsoft.LightSwitch.Presentation.Extensions { internal static class NamespaceMarker { } }

@@ -1,6 +1,6 @@
 /*
  * Stand-in for FogSoft.MonoReport, which no registry serves here. Only what the project calls:
- * TemplateProcessor.Process(templateFile, outputFile, dataSet), as 008 (GeneradorInformeFactura) calls it.
+ * TemplateProcessor.Process(templateFile, outputFile, dataSet), as InformesMonoReport (GeneradorInformeFactura) calls it.
  * This is not the real library's template format; it is a plain one of this project's own:
  *
  * Template format

@@ -1,6 +1,6 @@
 /*
  * Stand-in for WCF RIA Services (System.ServiceModel.DomainServices.Server), which no registry serves
- * here: the two attributes 015's domain services carry. They are markers only; nothing reads them.
+ * here: the two attributes ServicesLayer's domain services carry. They are markers only; nothing reads them.
  */
 using System;
 

@@ -1,6 +1,6 @@
 /*
  * Stand-in for WCF RIA Services (System.ServiceModel.DomainServices.Server), which no registry serves
- * here. Only what the project's domain services (015) and a host that submits to them need:
+ * here. Only what the project's domain services (ServicesLayer) and a host that submits to them need:
  * a ChangeSet made of ChangeSetEntry items, each an entity and the DomainOperation to apply to it.
  */
 using System;

@@ -1,6 +1,6 @@
 /*
  * Stand-in for WCF RIA Services (System.ServiceModel.DomainServices.Server), which no registry serves
- * here. Only what 015's domain services call: the DomainService base class and its virtual Submit.
+ * here. Only what ServicesLayer's domain services call: the DomainService base class and its virtual Submit.
  *
  * Submit runs the change set's entries in their order. For an Insert, Update or Delete entry it calls
  * this service's own public instance method of that name (Insert/Update/Delete) whose single parameter

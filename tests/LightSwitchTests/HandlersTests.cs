@@ -4,7 +4,7 @@ using Xunit;
 
 namespace LightSwitchTests
 {
-    /// <summary>The two handlers of 002, through its generated classes on the LightSwitch stand-in, as a host runs them.</summary>
+    /// <summary>The two handlers of LightSwitchApplication, through its generated classes on the LightSwitch stand-in, as a host runs them.</summary>
     public class HandlersTests
     {
         private readonly DS_FacturaData datos = new DataWorkspace().DS_FacturaData;

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The repositories of 005 on the hand-written model of 012, against MariaDB.</summary>
+    /// <summary>The repositories of DataLayer on the hand-written model of POCO, against MariaDB.</summary>
     public class DataLayerTests
     {
         public DataLayerTests()

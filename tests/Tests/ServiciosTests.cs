@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The domain services of 015 as the host calls them: queries, and change sets through Submit.</summary>
+    /// <summary>The domain services of ServicesLayer as the host calls them: queries, and change sets through Submit.</summary>
     public class ServiciosTests
     {
         public ServiciosTests()
