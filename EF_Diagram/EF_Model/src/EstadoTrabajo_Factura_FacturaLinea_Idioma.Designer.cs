@@ -7,7 +7,7 @@ namespace EF_Diagram
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="EstadoTrabajo")]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="EstadoTrabajo")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     public partial class EstadoTrabajo : global::System.Data.Objects.DataClasses.EntityObject
@@ -83,16 +83,16 @@ namespace EF_Diagram
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("WelraVio", "TrabajoEstadoTrabajo", "Trabajo")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EF_Model", "TrabajoEstadoTrabajo", "Trabajo")]
         public EF_Diagram.Trabajo Trabajo
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Trabajo>("WelraVio.TrabajoEstadoTrabajo", "Trabajo").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Trabajo>("EF_Model.TrabajoEstadoTrabajo", "Trabajo").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Trabajo>("WelraVio.TrabajoEstadoTrabajo", "Trabajo").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Trabajo>("EF_Model.TrabajoEstadoTrabajo", "Trabajo").Value = value;
             }
         }
         /// <summary>
@@ -104,13 +104,13 @@ namespace EF_Diagram
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Trabajo>("WelraVio.TrabajoEstadoTrabajo", "Trabajo");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Trabajo>("EF_Model.TrabajoEstadoTrabajo", "Trabajo");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EF_Diagram.Trabajo>("WelraVio.TrabajoEstadoTrabajo", "Trabajo", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EF_Diagram.Trabajo>("EF_Model.TrabajoEstadoTrabajo", "Trabajo", value);
                 }
             }
         }
@@ -122,7 +122,7 @@ namespace EF_Diagram
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="Factura")]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="Factura")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     public partial class Factura : global::System.Data.Objects.DataClasses.EntityObject
@@ -392,16 +392,16 @@ namespace EF_Diagram
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("WelraVio", "ClienteFactura", "Cliente")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EF_Model", "ClienteFactura", "Cliente")]
         public EF_Diagram.Cliente Cliente
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Cliente>("WelraVio.ClienteFactura", "Cliente").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Cliente>("EF_Model.ClienteFactura", "Cliente").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Cliente>("WelraVio.ClienteFactura", "Cliente").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Cliente>("EF_Model.ClienteFactura", "Cliente").Value = value;
             }
         }
         /// <summary>
@@ -413,13 +413,13 @@ namespace EF_Diagram
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Cliente>("WelraVio.ClienteFactura", "Cliente");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Cliente>("EF_Model.ClienteFactura", "Cliente");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EF_Diagram.Cliente>("WelraVio.ClienteFactura", "Cliente", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EF_Diagram.Cliente>("EF_Model.ClienteFactura", "Cliente", value);
                 }
             }
         }
@@ -429,18 +429,18 @@ namespace EF_Diagram
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("WelraVio", "FacturaFacturaLinea", "FacturaLinea")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EF_Model", "FacturaFacturaLinea", "FacturaLinea")]
         public global::System.Data.Objects.DataClasses.EntityCollection<EF_Diagram.FacturaLinea> FacturaLineas
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EF_Diagram.FacturaLinea>("WelraVio.FacturaFacturaLinea", "FacturaLinea");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EF_Diagram.FacturaLinea>("EF_Model.FacturaFacturaLinea", "FacturaLinea");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EF_Diagram.FacturaLinea>("WelraVio.FacturaFacturaLinea", "FacturaLinea", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EF_Diagram.FacturaLinea>("EF_Model.FacturaFacturaLinea", "FacturaLinea", value);
                 }
             }
         }
@@ -450,16 +450,16 @@ namespace EF_Diagram
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("WelraVio", "EstadoFacturaFactura", "EstadoFactura")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EF_Model", "EstadoFacturaFactura", "EstadoFactura")]
         public EF_Diagram.EstadoFactura EstadoFactura
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.EstadoFactura>("WelraVio.EstadoFacturaFactura", "EstadoFactura").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.EstadoFactura>("EF_Model.EstadoFacturaFactura", "EstadoFactura").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.EstadoFactura>("WelraVio.EstadoFacturaFactura", "EstadoFactura").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.EstadoFactura>("EF_Model.EstadoFacturaFactura", "EstadoFactura").Value = value;
             }
         }
         /// <summary>
@@ -471,13 +471,13 @@ namespace EF_Diagram
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.EstadoFactura>("WelraVio.EstadoFacturaFactura", "EstadoFactura");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.EstadoFactura>("EF_Model.EstadoFacturaFactura", "EstadoFactura");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EF_Diagram.EstadoFactura>("WelraVio.EstadoFacturaFactura", "EstadoFactura", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EF_Diagram.EstadoFactura>("EF_Model.EstadoFacturaFactura", "EstadoFactura", value);
                 }
             }
         }
@@ -489,7 +489,7 @@ namespace EF_Diagram
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="FacturaLinea")]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="FacturaLinea")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     public partial class FacturaLinea : global::System.Data.Objects.DataClasses.EntityObject
@@ -565,16 +565,16 @@ namespace EF_Diagram
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("WelraVio", "FacturaFacturaLinea", "Factura")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EF_Model", "FacturaFacturaLinea", "Factura")]
         public EF_Diagram.Factura Factura
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Factura>("WelraVio.FacturaFacturaLinea", "Factura").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Factura>("EF_Model.FacturaFacturaLinea", "Factura").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Factura>("WelraVio.FacturaFacturaLinea", "Factura").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Factura>("EF_Model.FacturaFacturaLinea", "Factura").Value = value;
             }
         }
         /// <summary>
@@ -586,13 +586,13 @@ namespace EF_Diagram
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Factura>("WelraVio.FacturaFacturaLinea", "Factura");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Factura>("EF_Model.FacturaFacturaLinea", "Factura");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EF_Diagram.Factura>("WelraVio.FacturaFacturaLinea", "Factura", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EF_Diagram.Factura>("EF_Model.FacturaFacturaLinea", "Factura", value);
                 }
             }
         }
@@ -602,16 +602,16 @@ namespace EF_Diagram
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("WelraVio", "TrabajoFacturaLinea", "Trabajo")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EF_Model", "TrabajoFacturaLinea", "Trabajo")]
         public EF_Diagram.Trabajo Trabajo
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Trabajo>("WelraVio.TrabajoFacturaLinea", "Trabajo").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Trabajo>("EF_Model.TrabajoFacturaLinea", "Trabajo").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Trabajo>("WelraVio.TrabajoFacturaLinea", "Trabajo").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Trabajo>("EF_Model.TrabajoFacturaLinea", "Trabajo").Value = value;
             }
         }
         /// <summary>
@@ -623,13 +623,13 @@ namespace EF_Diagram
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Trabajo>("WelraVio.TrabajoFacturaLinea", "Trabajo");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.Trabajo>("EF_Model.TrabajoFacturaLinea", "Trabajo");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EF_Diagram.Trabajo>("WelraVio.TrabajoFacturaLinea", "Trabajo", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EF_Diagram.Trabajo>("EF_Model.TrabajoFacturaLinea", "Trabajo", value);
                 }
             }
         }
@@ -641,7 +641,7 @@ namespace EF_Diagram
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="Idioma")]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="Idioma")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     public partial class Idioma : global::System.Data.Objects.DataClasses.EntityObject
@@ -717,18 +717,18 @@ namespace EF_Diagram
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("WelraVio", "IdiomaCliente", "Cliente")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EF_Model", "IdiomaCliente", "Cliente")]
         public global::System.Data.Objects.DataClasses.EntityCollection<EF_Diagram.Cliente> Clientes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EF_Diagram.Cliente>("WelraVio.IdiomaCliente", "Cliente");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EF_Diagram.Cliente>("EF_Model.IdiomaCliente", "Cliente");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EF_Diagram.Cliente>("WelraVio.IdiomaCliente", "Cliente", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EF_Diagram.Cliente>("EF_Model.IdiomaCliente", "Cliente", value);
                 }
             }
         }
@@ -738,16 +738,16 @@ namespace EF_Diagram
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("WelraVio", "PlantillaFacturaIdioma", "PlantillaFactura")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EF_Model", "PlantillaFacturaIdioma", "PlantillaFactura")]
         public EF_Diagram.PlantillaFactura PlantillaFactura
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.PlantillaFactura>("WelraVio.PlantillaFacturaIdioma", "PlantillaFactura").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.PlantillaFactura>("EF_Model.PlantillaFacturaIdioma", "PlantillaFactura").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.PlantillaFactura>("WelraVio.PlantillaFacturaIdioma", "PlantillaFactura").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.PlantillaFactura>("EF_Model.PlantillaFacturaIdioma", "PlantillaFactura").Value = value;
             }
         }
         /// <summary>
@@ -759,13 +759,13 @@ namespace EF_Diagram
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.PlantillaFactura>("WelraVio.PlantillaFacturaIdioma", "PlantillaFactura");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.PlantillaFactura>("EF_Model.PlantillaFacturaIdioma", "PlantillaFactura");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EF_Diagram.PlantillaFactura>("WelraVio.PlantillaFacturaIdioma", "PlantillaFactura", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EF_Diagram.PlantillaFactura>("EF_Model.PlantillaFacturaIdioma", "PlantillaFactura", value);
                 }
             }
         }
@@ -775,16 +775,16 @@ namespace EF_Diagram
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("WelraVio", "PlantillaPresupuestoIdioma", "PlantillaPresupuesto")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("EF_Model", "PlantillaPresupuestoIdioma", "PlantillaPresupuesto")]
         public EF_Diagram.PlantillaPresupuesto PlantillaPresupuesto
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.PlantillaPresupuesto>("WelraVio.PlantillaPresupuestoIdioma", "PlantillaPresupuesto").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.PlantillaPresupuesto>("EF_Model.PlantillaPresupuestoIdioma", "PlantillaPresupuesto").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.PlantillaPresupuesto>("WelraVio.PlantillaPresupuestoIdioma", "PlantillaPresupuesto").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.PlantillaPresupuesto>("EF_Model.PlantillaPresupuestoIdioma", "PlantillaPresupuesto").Value = value;
             }
         }
         /// <summary>
@@ -796,13 +796,13 @@ namespace EF_Diagram
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.PlantillaPresupuesto>("WelraVio.PlantillaPresupuestoIdioma", "PlantillaPresupuesto");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EF_Diagram.PlantillaPresupuesto>("EF_Model.PlantillaPresupuestoIdioma", "PlantillaPresupuesto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EF_Diagram.PlantillaPresupuesto>("WelraVio.PlantillaPresupuestoIdioma", "PlantillaPresupuesto", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EF_Diagram.PlantillaPresupuesto>("EF_Model.PlantillaPresupuestoIdioma", "PlantillaPresupuesto", value);
                 }
             }
         }

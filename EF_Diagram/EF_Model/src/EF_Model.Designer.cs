@@ -13,30 +13,30 @@ namespace EF_Diagram
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public class WelraVioContainer : ObjectContext
+    public class EF_ModelContainer : ObjectContext
     {
         #region Constructors
     
         /// <summary>
-        /// Initializes a new WelraVioContainer object using the connection string found in the 'WelraVioContainer' section of the application configuration file.
+        /// Initializes a new EF_ModelContainer object using the connection string found in the 'EF_ModelContainer' section of the application configuration file.
         /// </summary>
-        public WelraVioContainer() : base("name=WelraVioContainer", "WelraVioContainer")
+        public EF_ModelContainer() : base("name=EF_ModelContainer", "EF_ModelContainer")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
         
         /// <summary>
-        /// Initialize a new WelraVioContainer object.
+        /// Initialize a new EF_ModelContainer object.
         /// </summary>
-        public WelraVioContainer(string connectionString) : base(connectionString, "WelraVioContainer")
+        public EF_ModelContainer(string connectionString) : base(connectionString, "EF_ModelContainer")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
         
         /// <summary>
-        /// Initialize a new WelraVioContainer object.
+        /// Initialize a new EF_ModelContainer object.
         /// </summary>
-        public WelraVioContainer(EntityConnection connection) : base(connection, "WelraVioContainer")
+        public EF_ModelContainer(EntityConnection connection) : base(connection, "EF_ModelContainer")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
@@ -294,7 +294,7 @@ namespace EF_Diagram
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="Cliente")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="Cliente")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class Cliente : EntityObject
@@ -852,16 +852,16 @@ namespace EF_Diagram
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "IdiomaCliente", "Idioma")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "IdiomaCliente", "Idioma")]
         public Idioma Idioma
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Idioma>("WelraVio.IdiomaCliente", "Idioma").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Idioma>("EF_Model.IdiomaCliente", "Idioma").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Idioma>("WelraVio.IdiomaCliente", "Idioma").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Idioma>("EF_Model.IdiomaCliente", "Idioma").Value = value;
             }
         }
         /// <summary>
@@ -873,13 +873,13 @@ namespace EF_Diagram
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Idioma>("WelraVio.IdiomaCliente", "Idioma");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Idioma>("EF_Model.IdiomaCliente", "Idioma");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Idioma>("WelraVio.IdiomaCliente", "Idioma", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Idioma>("EF_Model.IdiomaCliente", "Idioma", value);
                 }
             }
         }
@@ -890,18 +890,18 @@ namespace EF_Diagram
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "ClienteFactura", "Factura")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "ClienteFactura", "Factura")]
         public EntityCollection<Factura> Facturas
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Factura>("WelraVio.ClienteFactura", "Factura");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Factura>("EF_Model.ClienteFactura", "Factura");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Factura>("WelraVio.ClienteFactura", "Factura", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Factura>("EF_Model.ClienteFactura", "Factura", value);
                 }
             }
         }
@@ -912,16 +912,16 @@ namespace EF_Diagram
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "PlantillaFacturaCliente", "PlantillaFactura")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "PlantillaFacturaCliente", "PlantillaFactura")]
         public PlantillaFactura PlantillaFactura
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PlantillaFactura>("WelraVio.PlantillaFacturaCliente", "PlantillaFactura").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PlantillaFactura>("EF_Model.PlantillaFacturaCliente", "PlantillaFactura").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PlantillaFactura>("WelraVio.PlantillaFacturaCliente", "PlantillaFactura").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PlantillaFactura>("EF_Model.PlantillaFacturaCliente", "PlantillaFactura").Value = value;
             }
         }
         /// <summary>
@@ -933,13 +933,13 @@ namespace EF_Diagram
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PlantillaFactura>("WelraVio.PlantillaFacturaCliente", "PlantillaFactura");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PlantillaFactura>("EF_Model.PlantillaFacturaCliente", "PlantillaFactura");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PlantillaFactura>("WelraVio.PlantillaFacturaCliente", "PlantillaFactura", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PlantillaFactura>("EF_Model.PlantillaFacturaCliente", "PlantillaFactura", value);
                 }
             }
         }
@@ -950,18 +950,18 @@ namespace EF_Diagram
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "ClienteTrabajo", "Trabajo")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "ClienteTrabajo", "Trabajo")]
         public EntityCollection<Trabajo> Trabajoes
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Trabajo>("WelraVio.ClienteTrabajo", "Trabajo");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Trabajo>("EF_Model.ClienteTrabajo", "Trabajo");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Trabajo>("WelraVio.ClienteTrabajo", "Trabajo", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Trabajo>("EF_Model.ClienteTrabajo", "Trabajo", value);
                 }
             }
         }
@@ -972,18 +972,18 @@ namespace EF_Diagram
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "ClientePrecioPresupuesto", "PrecioPresupuesto")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "ClientePrecioPresupuesto", "PrecioPresupuesto")]
         public EntityCollection<PrecioTipoTrabajo> PrecioPresupuestoes
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PrecioTipoTrabajo>("WelraVio.ClientePrecioPresupuesto", "PrecioPresupuesto");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PrecioTipoTrabajo>("EF_Model.ClientePrecioPresupuesto", "PrecioPresupuesto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PrecioTipoTrabajo>("WelraVio.ClientePrecioPresupuesto", "PrecioPresupuesto", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PrecioTipoTrabajo>("EF_Model.ClientePrecioPresupuesto", "PrecioPresupuesto", value);
                 }
             }
         }
@@ -994,18 +994,18 @@ namespace EF_Diagram
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "ClientePresupuesto", "Presupuesto")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "ClientePresupuesto", "Presupuesto")]
         public EntityCollection<Presupuesto> Presupuestoes
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Presupuesto>("WelraVio.ClientePresupuesto", "Presupuesto");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Presupuesto>("EF_Model.ClientePresupuesto", "Presupuesto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Presupuesto>("WelraVio.ClientePresupuesto", "Presupuesto", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Presupuesto>("EF_Model.ClientePresupuesto", "Presupuesto", value);
                 }
             }
         }
@@ -1016,7 +1016,7 @@ namespace EF_Diagram
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="EstadoFactura")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="EstadoFactura")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class EstadoFactura : EntityObject
@@ -1091,18 +1091,18 @@ namespace EF_Diagram
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "EstadoFacturaFactura", "Factura")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "EstadoFacturaFactura", "Factura")]
         public EntityCollection<Factura> Facturas
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Factura>("WelraVio.EstadoFacturaFactura", "Factura");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Factura>("EF_Model.EstadoFacturaFactura", "Factura");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Factura>("WelraVio.EstadoFacturaFactura", "Factura", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Factura>("EF_Model.EstadoFacturaFactura", "Factura", value);
                 }
             }
         }

@@ -9,7 +9,7 @@ namespace EF_Diagram
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="CALLENEX_Datos")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="CALLENEX_Datos")]
     public partial class CALLENEX_Datos : global::System.Data.Objects.DataClasses.EntityObject
     {
         public static CALLENEX_Datos CreateCALLENEX_Datos(global::System.Int32 id, global::System.String nombre, global::System.String nIF, global::System.String email, global::System.String emailPayPal, global::System.String telefonoFijo, global::System.String telefonoMovil, global::System.String skype, global::System.String direccionWeb, global::System.String iBAN, global::System.String sWIFT, global::System.String numeroCuenta, global::System.String nombreBanco, global::System.Int16 diasPago)
@@ -337,18 +337,18 @@ namespace EF_Diagram
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "CALLENEX_DatosPrecioPresupuesto", "PrecioPresupuesto")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "CALLENEX_DatosPrecioPresupuesto", "PrecioPresupuesto")]
         public EntityCollection<PrecioTipoTrabajo> PrecioTipoTrabajos
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PrecioTipoTrabajo>("WelraVio.CALLENEX_DatosPrecioPresupuesto", "PrecioPresupuesto");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PrecioTipoTrabajo>("EF_Model.CALLENEX_DatosPrecioPresupuesto", "PrecioPresupuesto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PrecioTipoTrabajo>("WelraVio.CALLENEX_DatosPrecioPresupuesto", "PrecioPresupuesto", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PrecioTipoTrabajo>("EF_Model.CALLENEX_DatosPrecioPresupuesto", "PrecioPresupuesto", value);
                 }
             }
         }
@@ -359,7 +359,7 @@ namespace EF_Diagram
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="CALLENEX_Fiscalidad")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="CALLENEX_Fiscalidad")]
     public partial class CALLENEX_Fiscalidad : global::System.Data.Objects.DataClasses.EntityObject
     {
         public static CALLENEX_Fiscalidad CreateCALLENEX_Fiscalidad(global::System.Int32 id, global::System.Decimal iVA_porcActual, global::System.String iRPF_porcActual)
@@ -443,7 +443,7 @@ namespace EF_Diagram
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="PlantillaFactura")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="PlantillaFactura")]
     public partial class PlantillaFactura : global::System.Data.Objects.DataClasses.EntityObject
     {
         public static PlantillaFactura CreatePlantillaFactura(global::System.Int32 id, global::System.String nombre, global::System.String archivo)
@@ -527,39 +527,39 @@ namespace EF_Diagram
         #region Navigation Properties
     
         [DataMember()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "PlantillaFacturaCliente", "Cliente")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "PlantillaFacturaCliente", "Cliente")]
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         public EntityCollection<Cliente> Clientes
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Cliente>("WelraVio.PlantillaFacturaCliente", "Cliente");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Cliente>("EF_Model.PlantillaFacturaCliente", "Cliente");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Cliente>("WelraVio.PlantillaFacturaCliente", "Cliente", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Cliente>("EF_Model.PlantillaFacturaCliente", "Cliente", value);
                 }
             }
         }
     
         [DataMember()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "PlantillaFacturaIdioma", "Idioma")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "PlantillaFacturaIdioma", "Idioma")]
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         public EntityCollection<Idioma> Idiomas
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Idioma>("WelraVio.PlantillaFacturaIdioma", "Idioma");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Idioma>("EF_Model.PlantillaFacturaIdioma", "Idioma");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Idioma>("WelraVio.PlantillaFacturaIdioma", "Idioma", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Idioma>("EF_Model.PlantillaFacturaIdioma", "Idioma", value);
                 }
             }
         }
@@ -569,7 +569,7 @@ namespace EF_Diagram
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="PlantillaPresupuesto")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="PlantillaPresupuesto")]
     public partial class PlantillaPresupuesto : global::System.Data.Objects.DataClasses.EntityObject
     {
         public static PlantillaPresupuesto CreatePlantillaPresupuesto(global::System.Int32 id, global::System.String nombre, global::System.String archivo)
@@ -655,18 +655,18 @@ namespace EF_Diagram
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "PlantillaPresupuestoIdioma", "Idioma")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "PlantillaPresupuestoIdioma", "Idioma")]
         public EntityCollection<Idioma> Idiomas
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Idioma>("WelraVio.PlantillaPresupuestoIdioma", "Idioma");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Idioma>("EF_Model.PlantillaPresupuestoIdioma", "Idioma");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Idioma>("WelraVio.PlantillaPresupuestoIdioma", "Idioma", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Idioma>("EF_Model.PlantillaPresupuestoIdioma", "Idioma", value);
                 }
             }
         }
@@ -678,7 +678,7 @@ namespace EF_Diagram
     [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(PorCartella))]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="PrecioTipoTrabajo")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="PrecioTipoTrabajo")]
     public abstract partial class PrecioTipoTrabajo : global::System.Data.Objects.DataClasses.EntityObject
     {
         #region Primitive Properties
@@ -735,16 +735,16 @@ namespace EF_Diagram
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "CALLENEX_DatosPrecioPresupuesto", "CALLENEX_Datos")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "CALLENEX_DatosPrecioPresupuesto", "CALLENEX_Datos")]
         public CALLENEX_Datos CALLENEX_Datos
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CALLENEX_Datos>("WelraVio.CALLENEX_DatosPrecioPresupuesto", "CALLENEX_Datos").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CALLENEX_Datos>("EF_Model.CALLENEX_DatosPrecioPresupuesto", "CALLENEX_Datos").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CALLENEX_Datos>("WelraVio.CALLENEX_DatosPrecioPresupuesto", "CALLENEX_Datos").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CALLENEX_Datos>("EF_Model.CALLENEX_DatosPrecioPresupuesto", "CALLENEX_Datos").Value = value;
             }
         }
         [DataMemberAttribute()]
@@ -753,13 +753,13 @@ namespace EF_Diagram
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CALLENEX_Datos>("WelraVio.CALLENEX_DatosPrecioPresupuesto", "CALLENEX_Datos");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CALLENEX_Datos>("EF_Model.CALLENEX_DatosPrecioPresupuesto", "CALLENEX_Datos");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<CALLENEX_Datos>("WelraVio.CALLENEX_DatosPrecioPresupuesto", "CALLENEX_Datos", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<CALLENEX_Datos>("EF_Model.CALLENEX_DatosPrecioPresupuesto", "CALLENEX_Datos", value);
                 }
             }
         }
@@ -767,18 +767,18 @@ namespace EF_Diagram
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "ClientePrecioPresupuesto", "Cliente")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "ClientePrecioPresupuesto", "Cliente")]
         public EntityCollection<Cliente> Cliente
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Cliente>("WelraVio.ClientePrecioPresupuesto", "Cliente");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Cliente>("EF_Model.ClientePrecioPresupuesto", "Cliente");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Cliente>("WelraVio.ClientePrecioPresupuesto", "Cliente", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Cliente>("EF_Model.ClientePrecioPresupuesto", "Cliente", value);
                 }
             }
         }
@@ -791,7 +791,7 @@ namespace EF_Diagram
     [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(TraduccionPorCartella))]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="PorCartella")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="PorCartella")]
     public abstract partial class PorCartella : PrecioTipoTrabajo
     {
         #region Primitive Properties
@@ -824,7 +824,7 @@ namespace EF_Diagram
     [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(TraduccionPorPalabra))]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="PorPalabra")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="PorPalabra")]
     public abstract partial class PorPalabra : PrecioTipoTrabajo
     {
         #region Primitive Properties
@@ -876,7 +876,7 @@ namespace EF_Diagram
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="Presupuesto")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="Presupuesto")]
     public partial class Presupuesto : global::System.Data.Objects.DataClasses.EntityObject
     {
         public static Presupuesto CreatePresupuesto(global::System.Int32 id, global::System.String numero, global::System.String fechaEmision)
@@ -1044,37 +1044,37 @@ namespace EF_Diagram
         #region Navigation Properties
     
         [DataMember()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "PresupuestoPresupuestoLinea", "PresupuestoLinea")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "PresupuestoPresupuestoLinea", "PresupuestoLinea")]
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         public EntityCollection<PresupuestoLinea> PresupuestoLineas
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PresupuestoLinea>("WelraVio.PresupuestoPresupuestoLinea", "PresupuestoLinea");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PresupuestoLinea>("EF_Model.PresupuestoPresupuestoLinea", "PresupuestoLinea");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PresupuestoLinea>("WelraVio.PresupuestoPresupuestoLinea", "PresupuestoLinea", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PresupuestoLinea>("EF_Model.PresupuestoPresupuestoLinea", "PresupuestoLinea", value);
                 }
             }
         }
     
         [DataMember()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "ClientePresupuesto", "Cliente")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "ClientePresupuesto", "Cliente")]
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         public Cliente Cliente
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cliente>("WelraVio.ClientePresupuesto", "Cliente").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cliente>("EF_Model.ClientePresupuesto", "Cliente").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cliente>("WelraVio.ClientePresupuesto", "Cliente").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cliente>("EF_Model.ClientePresupuesto", "Cliente").Value = value;
             }
         }
         [DataMemberAttribute()]
@@ -1083,13 +1083,13 @@ namespace EF_Diagram
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cliente>("WelraVio.ClientePresupuesto", "Cliente");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cliente>("EF_Model.ClientePresupuesto", "Cliente");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Cliente>("WelraVio.ClientePresupuesto", "Cliente", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Cliente>("EF_Model.ClientePresupuesto", "Cliente", value);
                 }
             }
         }

@@ -11,7 +11,7 @@ namespace EF_Diagram
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="PresupuestoLinea")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="PresupuestoLinea")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class PresupuestoLinea : EntityObject
@@ -122,16 +122,16 @@ namespace EF_Diagram
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "PresupuestoPresupuestoLinea", "Presupuesto")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "PresupuestoPresupuestoLinea", "Presupuesto")]
         public Presupuesto Presupuesto
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Presupuesto>("WelraVio.PresupuestoPresupuestoLinea", "Presupuesto").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Presupuesto>("EF_Model.PresupuestoPresupuestoLinea", "Presupuesto").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Presupuesto>("WelraVio.PresupuestoPresupuestoLinea", "Presupuesto").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Presupuesto>("EF_Model.PresupuestoPresupuestoLinea", "Presupuesto").Value = value;
             }
         }
         /// <summary>
@@ -143,13 +143,13 @@ namespace EF_Diagram
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Presupuesto>("WelraVio.PresupuestoPresupuestoLinea", "Presupuesto");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Presupuesto>("EF_Model.PresupuestoPresupuestoLinea", "Presupuesto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Presupuesto>("WelraVio.PresupuestoPresupuestoLinea", "Presupuesto", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Presupuesto>("EF_Model.PresupuestoPresupuestoLinea", "Presupuesto", value);
                 }
             }
         }
@@ -159,7 +159,7 @@ namespace EF_Diagram
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="RevisionPorCartella")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="RevisionPorCartella")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class RevisionPorCartella : PorCartella
@@ -185,7 +185,7 @@ namespace EF_Diagram
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="RevisionPorPalabra")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="RevisionPorPalabra")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class RevisionPorPalabra : PorPalabra
@@ -213,7 +213,7 @@ namespace EF_Diagram
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="Trabajo")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="Trabajo")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class Trabajo : EntityObject
@@ -362,18 +362,18 @@ namespace EF_Diagram
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "TrabajoEstadoTrabajo", "EstadoTrabajo")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "TrabajoEstadoTrabajo", "EstadoTrabajo")]
         public EntityCollection<EstadoTrabajo> EstadoTrabajoes
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EstadoTrabajo>("WelraVio.TrabajoEstadoTrabajo", "EstadoTrabajo");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EstadoTrabajo>("EF_Model.TrabajoEstadoTrabajo", "EstadoTrabajo");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EstadoTrabajo>("WelraVio.TrabajoEstadoTrabajo", "EstadoTrabajo", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EstadoTrabajo>("EF_Model.TrabajoEstadoTrabajo", "EstadoTrabajo", value);
                 }
             }
         }
@@ -383,16 +383,16 @@ namespace EF_Diagram
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "TrabajoFacturaLinea", "FacturaLinea")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "TrabajoFacturaLinea", "FacturaLinea")]
         public FacturaLinea FacturaLineas
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FacturaLinea>("WelraVio.TrabajoFacturaLinea", "FacturaLinea").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FacturaLinea>("EF_Model.TrabajoFacturaLinea", "FacturaLinea").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FacturaLinea>("WelraVio.TrabajoFacturaLinea", "FacturaLinea").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FacturaLinea>("EF_Model.TrabajoFacturaLinea", "FacturaLinea").Value = value;
             }
         }
         /// <summary>
@@ -404,13 +404,13 @@ namespace EF_Diagram
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FacturaLinea>("WelraVio.TrabajoFacturaLinea", "FacturaLinea");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FacturaLinea>("EF_Model.TrabajoFacturaLinea", "FacturaLinea");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FacturaLinea>("WelraVio.TrabajoFacturaLinea", "FacturaLinea", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FacturaLinea>("EF_Model.TrabajoFacturaLinea", "FacturaLinea", value);
                 }
             }
         }
@@ -420,16 +420,16 @@ namespace EF_Diagram
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("WelraVio", "ClienteTrabajo", "Cliente")]
+        [EdmRelationshipNavigationPropertyAttribute("EF_Model", "ClienteTrabajo", "Cliente")]
         public Cliente Cliente
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cliente>("WelraVio.ClienteTrabajo", "Cliente").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cliente>("EF_Model.ClienteTrabajo", "Cliente").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cliente>("WelraVio.ClienteTrabajo", "Cliente").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cliente>("EF_Model.ClienteTrabajo", "Cliente").Value = value;
             }
         }
         /// <summary>
@@ -441,13 +441,13 @@ namespace EF_Diagram
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cliente>("WelraVio.ClienteTrabajo", "Cliente");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cliente>("EF_Model.ClienteTrabajo", "Cliente");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Cliente>("WelraVio.ClienteTrabajo", "Cliente", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Cliente>("EF_Model.ClienteTrabajo", "Cliente", value);
                 }
             }
         }
@@ -457,7 +457,7 @@ namespace EF_Diagram
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="TraduccionPorCartella")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="TraduccionPorCartella")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class TraduccionPorCartella : PorCartella
@@ -483,7 +483,7 @@ namespace EF_Diagram
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="WelraVio", Name="TraduccionPorPalabra")]
+    [EdmEntityTypeAttribute(NamespaceName="EF_Model", Name="TraduccionPorPalabra")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class TraduccionPorPalabra : PorPalabra
