@@ -121,7 +121,7 @@ namespace DataLayer
                 {
                     if (entity == null)
                         throw new ArgumentNullException("entity");
-                    TEntity obj = _objectSet.ApplyCurrentValues(entity);
+                    _objectSet.ApplyCurrentValues(entity);
                     _context.SaveChanges();
                     trans.Complete();
                 }

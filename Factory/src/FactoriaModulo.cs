@@ -14,7 +14,7 @@ namespace Factory
     {
         protected static IUnityContainer contenedor = FactoriaUnity.Contenedor;
 
-        public virtual TAPP App { get { TAPP app = contenedor.Resolve<TAPP>(); return app; } }
+        public virtual TAPP App { get { return contenedor.Resolve<TAPP>(); } }
 
         public virtual ICacheManager CacheManager
         {

@@ -6,8 +6,7 @@ namespace _08_Utilidades
     {
         public static string DevolverRutaBase()
         {
-            string sRuta = ConfigurationManager.AppSettings["DevolverRuta"].ToString();
-            return sRuta;
+            return ConfigurationManager.AppSettings["DevolverRuta"].ToString();
         }
     }
 }

@@ -56,16 +56,12 @@ namespace ApplicationLayer.Factura
 
         public POCO.CALLENEX_Fiscalidad Get_CALLENEX_Fiscalidad()
         {
-            POCO.CALLENEX_Fiscalidad result = null;
-            result = this.fibll.GetQuery().FirstOrDefault();
-            return result;
+            return this.fibll.GetQuery().FirstOrDefault();
         }
 
         public POCO.CALLENEX_Datos Get_CALLENEX_Datos()
         {
-            POCO.CALLENEX_Datos result = null;
-            result = this.dabll.GetQuery().FirstOrDefault();
-            return result;
+            return this.dabll.GetQuery().FirstOrDefault();
         }
 
         public void MarcarTrabajoComoFacturado(int id_trabajo)

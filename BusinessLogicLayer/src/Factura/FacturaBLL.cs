@@ -22,8 +22,7 @@ namespace BusinessLogicLayer.Factura
         {
             if (entity.Numero == string.Empty || entity.Numero == "auto")
             {
-                string numeroFactura = ObtenerNumeroFacturaNueva();
-                entity.Numero = numeroFactura;
+                entity.Numero = ObtenerNumeroFacturaNueva();
             }
             else
             {

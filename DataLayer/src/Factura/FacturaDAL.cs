@@ -24,8 +24,6 @@ namespace DataLayer.Factura
         {
             try
             {
-                System.Transactions.Transaction transaction = System.Transactions.Transaction.Current;
-
                 POCO.Factura obj = _objectSet.Where(p => p.Id == entity.Id).First();
 
                 // Eliminamos las lineas aparte
@@ -44,7 +42,7 @@ namespace DataLayer.Factura
         {
             try
             {
-                FacturaLinea obj = _FacturaLineaobjectSet.ApplyCurrentValues(facturaLinea);
+                _FacturaLineaobjectSet.ApplyCurrentValues(facturaLinea);
                 _context.SaveChanges();
             }
             catch (Exception e)

@@ -35,8 +35,7 @@ namespace ServicesLayer.Web.Services.Factura
         [Query(IsDefault = true)]
         public  IQueryable<FacturaLinea> GetAll_FacturaLinea()
         {
-            IQueryable<FacturaLinea> fls = App.GetQuery_FacturaLinea();
-            return fls;            
+            return App.GetQuery_FacturaLinea();
         }
 
         [Query(IsDefault = true)]
