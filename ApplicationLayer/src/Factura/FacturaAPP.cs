@@ -32,9 +32,9 @@ namespace ApplicationLayer.Factura
         /// <param name="entity">Factura a crear</param>
         protected override void BR_Add(POCO.Factura entity)
         {
-            int EstadoEmitido = this.req.GetAll_EstadoFactura().Where(e => e.Codigo == "EM").First().Id;
+            int idEstadoEmitido = this.req.GetAll_EstadoFactura().Where(e => e.Codigo == "EM").First().Id;
 
-            if (entity.EstadoFactura_Id != EstadoEmitido)
+            if (entity.EstadoFactura_Id != idEstadoEmitido)
                 throw new Exception("Una factura sólo puede ser creada con estado inicial = Emitida");
         }
 
@@ -112,12 +112,12 @@ namespace ApplicationLayer.Factura
         /// <param name="facturaLinea">La línea de factura a modificar</param>
         public void UpdateFacturaLinea(FacturaLinea facturaLinea)
         {
-            //Determinamos cual es el id de la línea anterior
-            int id_anterior = this._model.GetQuery_FacturaLinea().Where(fl => fl.Id == facturaLinea.Id).FirstOrDefault().Trabajo_Id;
+            //Determinamos cual es el id del trabajo anterior de la línea
+            int idTrabajoAnterior = this._model.GetQuery_FacturaLinea().Where(fl => fl.Id == facturaLinea.Id).FirstOrDefault().Trabajo_Id;
 
-            if (id_anterior != facturaLinea.Trabajo_Id)
+            if (idTrabajoAnterior != facturaLinea.Trabajo_Id)
             {
-                this.req.MarcarTrabajoComoNOFacturado(id_anterior);
+                this.req.MarcarTrabajoComoNOFacturado(idTrabajoAnterior);
                 this.req.MarcarTrabajoComoFacturado(facturaLinea.Trabajo_Id);                
             }
 
@@ -156,15 +156,15 @@ namespace ApplicationLayer.Factura
         public List<POCO.Factura> GetQuery_FacturasVencidas(DateTime aFechaDe)
         {
             List<POCO.Factura> result = new List<POCO.Factura>();
-            IQueryable<POCO.Factura> temp;
+            IQueryable<POCO.Factura> facturasPendientes;
             DateTime fecha_vencida;
 
             POCO.EstadoFactura EstadoEmitido = this.req.GetAll_EstadoFactura().Where(p => p.Codigo == "EM").First();
             POCO.EstadoFactura EstadoEnviado = this.req.GetAll_EstadoFactura().Where(p => p.Codigo == "EV").First();
             
-            temp = this._model.GetQuery().Where(f => f.EstadoFactura_Id == EstadoEmitido.Id || f.EstadoFactura_Id == EstadoEnviado.Id);
+            facturasPendientes = this._model.GetQuery().Where(f => f.EstadoFactura_Id == EstadoEmitido.Id || f.EstadoFactura_Id == EstadoEnviado.Id);
 
-            foreach (POCO.Factura f in temp)
+            foreach (POCO.Factura f in facturasPendientes)
             {
                 fecha_vencida = f.FechaEmision.AddDays(f.DiasEstimadosPeriodoPago);
 

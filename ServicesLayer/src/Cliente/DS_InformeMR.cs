@@ -36,13 +36,13 @@ namespace ServicesLayer.Web.Services.Cliente
         public IQueryable<ResultadoInformeFactura_MR> GetByNumeroFactura(string numeroFactura)
         {
             string resultado = App.GetInformeFacturaPorNumero(numeroFactura);
-            List<ResultadoInformeFactura_MR> cachedValue = new List<ResultadoInformeFactura_MR>();
+            List<ResultadoInformeFactura_MR> resultados = new List<ResultadoInformeFactura_MR>();
             ResultadoInformeFactura_MR rifmr = new ResultadoInformeFactura_MR();
             rifmr.Id = 1;
             rifmr.ResultadoGeneracion = resultado;
-            cachedValue.Add(rifmr);
+            resultados.Add(rifmr);
 
-            return cachedValue.AsQueryable<ResultadoInformeFactura_MR>();
+            return resultados.AsQueryable<ResultadoInformeFactura_MR>();
         }
     }
 }
